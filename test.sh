@@ -1,0 +1,1 @@
+./Program.cs AdmobVNTISObject Music | diff test.out -
