@@ -6,12 +6,12 @@ public class DestroyAdmob : MonoBehaviour
 {
 	public virtual void Awake()
 	{
-		GameObject gameObject = GameObject.Find("AdmobVNTISObject");
-		if (gameObject)
+		GameObject admob = GameObject.Find("AdmobVNTISObject");
+		if (admob)
 		{
-			UnityEngine.Object.Destroy(gameObject);
+			UnityEngine.Object.Destroy(admob);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(base.gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(gameObject);
 	}
 
 	public virtual void Main()

@@ -6,12 +6,12 @@ public class MusicDestroy : MonoBehaviour
 {
 	public virtual void Awake()
 	{
-		GameObject gameObject = GameObject.Find("Music");
-		if (gameObject)
+		GameObject music = GameObject.Find("Music");
+		if (music)
 		{
-			UnityEngine.Object.Destroy(gameObject);
+			UnityEngine.Object.Destroy(music);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(base.gameObject);
+		UnityEngine.Object.DontDestroyOnLoad(gameObject);
 	}
 
 	public virtual void Main()
