@@ -9,9 +9,9 @@ public class DestroyAdmob : MonoBehaviour
 		GameObject admob = GameObject.Find("AdmobVNTISObject");
 		if (admob)
 		{
-			UnityEngine.Object.Destroy(admob);
+			Destroy(admob);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(gameObject);
+		DontDestroyOnLoad(gameObject);
 	}
 
 	public virtual void Main()

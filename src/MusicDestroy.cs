@@ -9,9 +9,9 @@ public class MusicDestroy : MonoBehaviour
 		GameObject music = GameObject.Find("Music");
 		if (music)
 		{
-			UnityEngine.Object.Destroy(music);
+			Destroy(music);
 		}
-		UnityEngine.Object.DontDestroyOnLoad(gameObject);
+		DontDestroyOnLoad(gameObject);
 	}
 
 	public virtual void Main()
